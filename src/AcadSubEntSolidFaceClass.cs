@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+
+namespace AutoCAD;
+
+/// <summary>
+/// Represents an Face of the solid.
+/// </summary>
+[ClassInterface((short)0)]
+[Guid("6EA4F0E3-5198-43EB-90DD-A01C4808EC44")]
+[ComImport]
+public class AcadSubEntSolidFaceClass : IAcadSubEntSolidFace, AcadSubEntSolidFace
+{
+  /// <summary>
+  /// Dispatch id 1024 matches the Modified callback on the other sub-entity classes.
+  /// </summary>
+  [DispId(1024)]
+  [TypeLibFunc(1024)]
+  public virtual extern void OnModified();
+}
