@@ -18,4 +18,6 @@ public class AcadSubDMeshFaceClass : IAcadSubDMeshFace, AcadSubDMeshFace, IAcadO
   [TypeLibFunc(1024)]
   [DispId(1024)]
   public virtual extern void OnModified();
+
+  public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
 }

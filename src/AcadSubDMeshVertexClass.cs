@@ -18,4 +18,6 @@ public class AcadSubDMeshVertexClass : IAcadSubDMeshVertex, AcadSubDMeshVertex, 
   [DispId(1024)]
   [TypeLibFunc(1024)]
   public virtual extern void OnModified();
+
+  public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
 }

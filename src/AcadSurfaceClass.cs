@@ -139,4 +139,6 @@ public class AcadSurfaceClass : IAcadSurface, AcadSurface, IAcadObjectEvents_Eve
   [DispId(1298)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object IntersectWith([In] [MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
+
+  public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
 }

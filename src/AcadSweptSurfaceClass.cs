@@ -138,4 +138,6 @@ public class AcadSweptSurfaceClass : IAcadSweptSurface, AcadSweptSurface, IAcadO
   [DispId(1298)]
   [return: MarshalAs(UnmanagedType.Struct)]
   public virtual extern object IntersectWith([In] [MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
+
+  public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
 }

@@ -85,6 +85,8 @@ namespace AutoCAD
         [TypeLibFunc((short)0x41)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
+
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
     }
 
     [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\x0\0")]
@@ -213,6 +215,8 @@ namespace AutoCAD
         [DispId(66)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Evaluate();
+
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
     }
 
     [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\x0\0")]
@@ -314,6 +318,8 @@ namespace AutoCAD
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object Offset([In] double Distance);
+
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
     }
 
     /// <summary>
@@ -347,5 +353,7 @@ namespace AutoCAD
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc((short)0x40)]
         public virtual extern void Erase();
+
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
     }
 }

@@ -41,4 +41,8 @@ namespace AutoCAD
         [DispId(1141)]
         void Erase();
     }
+
+    public interface AcadMaterial : IAcadMaterial
+    {
+    }
 }

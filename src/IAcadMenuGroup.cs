@@ -32,4 +32,8 @@ namespace AutoCAD
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void SaveAs([In, MarshalAs(UnmanagedType.BStr)] string MenuFileName, [In] AcMenuFileType MenuFileType);
     }
+
+    public interface AcadMenuGroup : IAcadMenuGroup
+    {
+    }
 }
