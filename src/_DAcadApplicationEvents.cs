@@ -1,3 +1,5 @@
+using System.Runtime.InteropServices;
+
 namespace AutoCAD
 {
     /// <summary>
@@ -54,4 +56,36 @@ namespace AutoCAD
     public delegate void _DAcadApplicationEvents_EndLispEventHandler();
     public delegate void _DAcadApplicationEvents_LispCancelledEventHandler();
     public delegate void _DAcadApplicationEvents_WindowChangedEventHandler(AcWindowState WindowState);
+
+    /// <summary>
+    /// The .NET events of _DAcadApplicationEvents, one for each of its methods. ComEventInterface
+    /// names the provider that is created for the host application object.
+    /// </summary>
+    [ComEventInterface(typeof(_DAcadApplicationEvents), typeof(_DAcadApplicationEvents_EventProvider))]
+    public interface _DAcadApplicationEvents_Event
+    {
+        event _DAcadApplicationEvents_SysVarChangedEventHandler SysVarChanged;
+        event _DAcadApplicationEvents_NewDrawingEventHandler NewDrawing;
+        event _DAcadApplicationEvents_AppActivateEventHandler AppActivate;
+        event _DAcadApplicationEvents_AppDeactivateEventHandler AppDeactivate;
+        event _DAcadApplicationEvents_WindowMovedOrResizedEventHandler WindowMovedOrResized;
+        event _DAcadApplicationEvents_BeginModalEventHandler BeginModal;
+        event _DAcadApplicationEvents_EndModalEventHandler EndModal;
+        event _DAcadApplicationEvents_BeginQuitEventHandler BeginQuit;
+        event _DAcadApplicationEvents_BeginFileDropEventHandler BeginFileDrop;
+        event _DAcadApplicationEvents_ARXLoadedEventHandler ARXLoaded;
+        event _DAcadApplicationEvents_ARXUnloadedEventHandler ARXUnloaded;
+        event _DAcadApplicationEvents_BeginPlotEventHandler BeginPlot;
+        event _DAcadApplicationEvents_EndPlotEventHandler EndPlot;
+        event _DAcadApplicationEvents_BeginSaveEventHandler BeginSave;
+        event _DAcadApplicationEvents_EndSaveEventHandler EndSave;
+        event _DAcadApplicationEvents_BeginOpenEventHandler BeginOpen;
+        event _DAcadApplicationEvents_EndOpenEventHandler EndOpen;
+        event _DAcadApplicationEvents_BeginCommandEventHandler BeginCommand;
+        event _DAcadApplicationEvents_EndCommandEventHandler EndCommand;
+        event _DAcadApplicationEvents_BeginLispEventHandler BeginLisp;
+        event _DAcadApplicationEvents_EndLispEventHandler EndLisp;
+        event _DAcadApplicationEvents_LispCancelledEventHandler LispCancelled;
+        event _DAcadApplicationEvents_WindowChangedEventHandler WindowChanged;
+    }
 }
