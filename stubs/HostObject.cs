@@ -53,12 +53,17 @@ namespace Stubs
 
         /// <summary>
         /// Raises an event on every sink still advised for TSource, in the order they were advised.
+        /// A handler may unadvise sinks while the event is raised.
         /// </summary>
         public void Raise<TSource>(Action<TSource> raise)
         {
-            foreach (object sink in this.Sinks(typeof(TSource)).Values)
+            SortedDictionary<int, object> sinks = this.Sinks(typeof(TSource));
+            foreach (int cookie in new List<int>(sinks.Keys))
             {
-                raise((TSource)sink);
+                if (sinks.TryGetValue(cookie, out object sink))
+                {
+                    raise((TSource)sink);
+                }
             }
         }
 

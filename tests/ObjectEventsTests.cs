@@ -64,6 +64,25 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void AHandlerMayRemoveItselfWhileTheHostRaisesModified()
+        {
+            IAcadObjectEvents_ModifiedEventHandler once = null;
+            once = modified =>
+            {
+                this.calls.Add("once");
+                this.Provider.Modified -= once;
+            };
+            this.Provider.Modified += once;
+            this.Provider.Modified += this.Handler("second");
+
+            this.RaiseModified();
+            this.RaiseModified();
+
+            Assert.Equal(new[] { 2 }, this.Cookies);
+            Assert.Equal(new[] { "once", "second", "second" }, this.calls);
+        }
+
+        [Fact]
         public void RemovingAHandlerNeverAddedChangesNothing()
         {
             this.Provider.Modified += this.Handler("first");
