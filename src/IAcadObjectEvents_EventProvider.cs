@@ -20,28 +20,8 @@ namespace AutoCAD
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint iConnectionPoint = null;
-			Guid empty = new Guid(new byte[]
-			{
-				90,
-				9,
-				140,
-				55,
-				198,
-				108,
-				109,
-				72,
-				142,
-				81,
-				21,
-				99,
-				139,
-				68,
-				104,
-				86
-			});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref empty, out iConnectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)iConnectionPoint;
+			Guid iid = typeof(IAcadObjectEvents).GUID;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -59,11 +39,9 @@ namespace AutoCAD
 				// Each add creates its own sink and connection. Adding the same handler twice
 				// means two sinks and two calls per event.
 				IAcadObjectEvents_SinkHelper iAcadObjectEvents_SinkHelper = new IAcadObjectEvents_SinkHelper();
-				int dwCookie = 0;
 				// Advise hands this sink to the COM source, which then calls Modified on it until
 				// Unadvise is called with the returned cookie.
-				this.m_ConnectionPoint.Advise(iAcadObjectEvents_SinkHelper, out dwCookie);
-				iAcadObjectEvents_SinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(iAcadObjectEvents_SinkHelper, out iAcadObjectEvents_SinkHelper.m_dwCookie);
 				iAcadObjectEvents_SinkHelper.m_ModifiedDelegate = a;
 				this.m_aEventSinkHelpers.Add(iAcadObjectEvents_SinkHelper);
 			}

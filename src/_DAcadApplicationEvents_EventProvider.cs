@@ -25,10 +25,8 @@ namespace AutoCAD
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint iConnectionPoint = null;
 			Guid iid = typeof(_DAcadApplicationEvents).GUID;
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out iConnectionPoint);
-			this.m_ConnectionPoint = iConnectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -42,9 +40,7 @@ namespace AutoCAD
 					this.Init();
 				}
 				_DAcadApplicationEvents_SinkHelper sinkHelper = new _DAcadApplicationEvents_SinkHelper();
-				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-				sinkHelper.m_dwCookie = dwCookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				setDelegate(sinkHelper);
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
