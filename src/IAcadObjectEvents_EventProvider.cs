@@ -25,7 +25,7 @@ namespace AutoCAD
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_Modified(IAcadObjectEvents_ModifiedEventHandler a)
+		public void add_Modified(IAcadObjectEvents_ModifiedEventHandler handler)
 		{
 			// Locks on the provider itself so that adds and removes from different threads see a
 			// consistent connection point and sink list.
@@ -42,7 +42,7 @@ namespace AutoCAD
 				// Advise hands this sink to the COM source, which then calls Modified on it until
 				// Unadvise is called with the returned cookie.
 				this.m_ConnectionPoint.Advise(iAcadObjectEvents_SinkHelper, out iAcadObjectEvents_SinkHelper.m_dwCookie);
-				iAcadObjectEvents_SinkHelper.m_ModifiedDelegate = a;
+				iAcadObjectEvents_SinkHelper.m_ModifiedDelegate = handler;
 				this.m_aEventSinkHelpers.Add(iAcadObjectEvents_SinkHelper);
 			}
 			finally
@@ -51,7 +51,7 @@ namespace AutoCAD
 			}
 		}
 
-		public void remove_Modified(IAcadObjectEvents_ModifiedEventHandler a)
+		public void remove_Modified(IAcadObjectEvents_ModifiedEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -65,7 +65,7 @@ namespace AutoCAD
 						IAcadObjectEvents_SinkHelper iAcadObjectEvents_SinkHelper = (IAcadObjectEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 						// Handlers are matched by delegate equality, and the loop stops at the
 						// first match. A handler added twice has to be removed twice.
-						if (iAcadObjectEvents_SinkHelper.m_ModifiedDelegate != null && iAcadObjectEvents_SinkHelper.m_ModifiedDelegate.Equals(a))
+						if (iAcadObjectEvents_SinkHelper.m_ModifiedDelegate != null && iAcadObjectEvents_SinkHelper.m_ModifiedDelegate.Equals(handler))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(iAcadObjectEvents_SinkHelper.m_dwCookie);
@@ -100,9 +100,9 @@ namespace AutoCAD
 		/// The source object must implement IConnectionPointContainer; otherwise the cast throws
 		/// InvalidCastException.
 		/// </summary>
-		public IAcadObjectEvents_EventProvider(object a)
+		public IAcadObjectEvents_EventProvider(object source)
 		{
-			this.m_ConnectionPointContainer = (IConnectionPointContainer)a;
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)source;
 		}
 	}
 }

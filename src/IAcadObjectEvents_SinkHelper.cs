@@ -14,11 +14,11 @@ namespace AutoCAD
 		/// Forwards the Modified notification from the COM source to the managed handler; when no
 		/// handler is set the notification is ignored.
 		/// </summary>
-		public void Modified(AcadObject a)
+		public void Modified(AcadObject ModifiedObject)
 		{
 			if (this.m_ModifiedDelegate != null)
 			{
-				this.m_ModifiedDelegate(a);
+				this.m_ModifiedDelegate(ModifiedObject);
 			}
 		}
 

@@ -54,7 +54,7 @@ namespace AutoCAD
 		/// Takes out the first sink whose delegate for the event equals the handler, and releases
 		/// the connection point after the last sink, as remove_Modified does.
 		/// </summary>
-		private void Remove(Func<_DAcadApplicationEvents_SinkHelper, Delegate> getDelegate, Delegate a)
+		private void Remove(Func<_DAcadApplicationEvents_SinkHelper, Delegate> getDelegate, Delegate handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -65,8 +65,8 @@ namespace AutoCAD
 					for (int i = 0; i < count; i++)
 					{
 						_DAcadApplicationEvents_SinkHelper sinkHelper = (_DAcadApplicationEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						Delegate handler = getDelegate(sinkHelper);
-						if (handler != null && handler.Equals(a))
+						Delegate sinkDelegate = getDelegate(sinkHelper);
+						if (sinkDelegate != null && sinkDelegate.Equals(handler))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -264,9 +264,9 @@ namespace AutoCAD
 		/// The host application object must implement IConnectionPointContainer; otherwise the cast
 		/// throws InvalidCastException.
 		/// </summary>
-		public _DAcadApplicationEvents_EventProvider(object a)
+		public _DAcadApplicationEvents_EventProvider(object source)
 		{
-			this.m_ConnectionPointContainer = (IConnectionPointContainer)a;
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)source;
 		}
 	}
 }

@@ -62,13 +62,13 @@ namespace AutoCAD
 		/// The value arrives as object because its type depends on the variable; handlers must
 		/// check it before casting.
 		/// </summary>
-		public void SysVarChanged(string a, object b)
+		public void SysVarChanged(string SysvarName, object NewValue)
 		{
 			// Each method checks its field for null, so an event with no handler is ignored
 			// instead of throwing NullReferenceException.
 			if (this.m_SysVarChangedDelegate != null)
 			{
-				this.m_SysVarChangedDelegate(a, b);
+				this.m_SysVarChangedDelegate(SysvarName, NewValue);
 			}
 		}
 
@@ -96,11 +96,11 @@ namespace AutoCAD
 			}
 		}
 
-		public void WindowMovedOrResized(int a, bool b)
+		public void WindowMovedOrResized(int WindowHandle, bool Moved)
 		{
 			if (this.m_WindowMovedOrResizedDelegate != null)
 			{
-				this.m_WindowMovedOrResizedDelegate(a, b);
+				this.m_WindowMovedOrResizedDelegate(WindowHandle, Moved);
 			}
 		}
 
@@ -124,11 +124,11 @@ namespace AutoCAD
 		/// The flag is passed by reference so that a value the handler writes goes back to the
 		/// application. With no handler it goes back unchanged.
 		/// </summary>
-		public void BeginQuit(ref bool a)
+		public void BeginQuit(ref bool Cancel)
 		{
 			if (this.m_BeginQuitDelegate != null)
 			{
-				this.m_BeginQuitDelegate(ref a);
+				this.m_BeginQuitDelegate(ref Cancel);
 			}
 		}
 
@@ -136,59 +136,59 @@ namespace AutoCAD
 		/// The flag is passed by reference, so a value the handler writes goes back to the
 		/// application along with the dropped file name.
 		/// </summary>
-		public void BeginFileDrop(string a, ref bool b)
+		public void BeginFileDrop(string FileName, ref bool Cancel)
 		{
 			if (this.m_BeginFileDropDelegate != null)
 			{
-				this.m_BeginFileDropDelegate(a, ref b);
+				this.m_BeginFileDropDelegate(FileName, ref Cancel);
 			}
 		}
 
-		public void ARXLoaded(string a)
+		public void ARXLoaded(string AppName)
 		{
 			if (this.m_ARXLoadedDelegate != null)
 			{
-				this.m_ARXLoadedDelegate(a);
+				this.m_ARXLoadedDelegate(AppName);
 			}
 		}
 
-		public void ARXUnloaded(string a)
+		public void ARXUnloaded(string AppName)
 		{
 			if (this.m_ARXUnloadedDelegate != null)
 			{
-				this.m_ARXUnloadedDelegate(a);
+				this.m_ARXUnloadedDelegate(AppName);
 			}
 		}
 
-		public void BeginPlot(string a)
+		public void BeginPlot(string DrawingName)
 		{
 			if (this.m_BeginPlotDelegate != null)
 			{
-				this.m_BeginPlotDelegate(a);
+				this.m_BeginPlotDelegate(DrawingName);
 			}
 		}
 
-		public void EndPlot(string a)
+		public void EndPlot(string DrawingName)
 		{
 			if (this.m_EndPlotDelegate != null)
 			{
-				this.m_EndPlotDelegate(a);
+				this.m_EndPlotDelegate(DrawingName);
 			}
 		}
 
-		public void BeginSave(string a)
+		public void BeginSave(string FileName)
 		{
 			if (this.m_BeginSaveDelegate != null)
 			{
-				this.m_BeginSaveDelegate(a);
+				this.m_BeginSaveDelegate(FileName);
 			}
 		}
 
-		public void EndSave(string a)
+		public void EndSave(string FileName)
 		{
 			if (this.m_EndSaveDelegate != null)
 			{
-				this.m_EndSaveDelegate(a);
+				this.m_EndSaveDelegate(FileName);
 			}
 		}
 
@@ -196,43 +196,43 @@ namespace AutoCAD
 		/// The name is passed by reference, so a handler may replace it and the new string goes
 		/// back to the application.
 		/// </summary>
-		public void BeginOpen(ref string a)
+		public void BeginOpen(ref string FileName)
 		{
 			if (this.m_BeginOpenDelegate != null)
 			{
-				this.m_BeginOpenDelegate(ref a);
+				this.m_BeginOpenDelegate(ref FileName);
 			}
 		}
 
-		public void EndOpen(string a)
+		public void EndOpen(string FileName)
 		{
 			if (this.m_EndOpenDelegate != null)
 			{
-				this.m_EndOpenDelegate(a);
+				this.m_EndOpenDelegate(FileName);
 			}
 		}
 
-		public void BeginCommand(string a)
+		public void BeginCommand(string CommandName)
 		{
 			if (this.m_BeginCommandDelegate != null)
 			{
-				this.m_BeginCommandDelegate(a);
+				this.m_BeginCommandDelegate(CommandName);
 			}
 		}
 
-		public void EndCommand(string a)
+		public void EndCommand(string CommandName)
 		{
 			if (this.m_EndCommandDelegate != null)
 			{
-				this.m_EndCommandDelegate(a);
+				this.m_EndCommandDelegate(CommandName);
 			}
 		}
 
-		public void BeginLisp(string a)
+		public void BeginLisp(string FirstLine)
 		{
 			if (this.m_BeginLispDelegate != null)
 			{
-				this.m_BeginLispDelegate(a);
+				this.m_BeginLispDelegate(FirstLine);
 			}
 		}
 
@@ -252,11 +252,11 @@ namespace AutoCAD
 			}
 		}
 
-		public void WindowChanged(AcWindowState a)
+		public void WindowChanged(AcWindowState WindowState)
 		{
 			if (this.m_WindowChangedDelegate != null)
 			{
-				this.m_WindowChangedDelegate(a);
+				this.m_WindowChangedDelegate(WindowState);
 			}
 		}
 
