@@ -6,7 +6,7 @@ namespace AutoCAD;
 /// Represents a face of a SubDMesh.
 /// </summary>
 [Guid("F2136C59-8155-45D9-B0FB-C5A8A884647A")]
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 [ComImport]
 [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
 public class AcadSubDMeshFaceClass : IAcadSubDMeshFace, AcadSubDMeshFace, IAcadObjectEvents_Event
@@ -15,7 +15,7 @@ public class AcadSubDMeshFaceClass : IAcadSubDMeshFace, AcadSubDMeshFace, IAcadO
   /// Raises the Modified event declared by the IAcadObjectEvents source interface; dispatch id 1024
   /// is the same on every class here.
   /// </summary>
-  [TypeLibFunc(1024)]
+  [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
   [DispId(1024)]
   public virtual extern void OnModified();
 

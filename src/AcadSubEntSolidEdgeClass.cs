@@ -5,7 +5,7 @@ namespace AutoCAD;
 /// <summary>
 /// Represents an Edge of the solid.
 /// </summary>
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 [Guid("6D445A1D-718B-4C13-86F8-F9541E20E0ED")]
 [ComImport]
 public class AcadSubEntSolidEdgeClass : IAcadSubEntSolidEdge, AcadSubEntSolidEdge
@@ -14,6 +14,6 @@ public class AcadSubEntSolidEdgeClass : IAcadSubEntSolidEdge, AcadSubEntSolidEdg
   /// Dispatch id 1024 matches the Modified callback on the other sub-entity classes.
   /// </summary>
   [DispId(1024)]
-  [TypeLibFunc(1024)]
+  [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
   public virtual extern void OnModified();
 }

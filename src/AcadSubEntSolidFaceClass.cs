@@ -5,7 +5,7 @@ namespace AutoCAD;
 /// <summary>
 /// Represents an Face of the solid.
 /// </summary>
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 [Guid("6EA4F0E3-5198-43EB-90DD-A01C4808EC44")]
 [ComImport]
 public class AcadSubEntSolidFaceClass : IAcadSubEntSolidFace, AcadSubEntSolidFace
@@ -14,6 +14,6 @@ public class AcadSubEntSolidFaceClass : IAcadSubEntSolidFace, AcadSubEntSolidFac
   /// Dispatch id 1024 matches the Modified callback on the other sub-entity classes.
   /// </summary>
   [DispId(1024)]
-  [TypeLibFunc(1024)]
+  [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
   public virtual extern void OnModified();
 }

@@ -6,7 +6,7 @@ namespace AutoCAD;
 /// Represents the Vertex of the solid.
 /// </summary>
 [ComImport]
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 [Guid("A9C5C44C-E820-44EE-8FAA-D23F5D06CE80")]
 public class AcadSubEntSolidVertexClass : IAcadSubEntSolidVertex, AcadSubEntSolidVertex
 {
@@ -15,6 +15,6 @@ public class AcadSubEntSolidVertexClass : IAcadSubEntSolidVertex, AcadSubEntSoli
   /// same member.
   /// </summary>
   [DispId(1024)]
-  [TypeLibFunc(1024)]
+  [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
   public virtual extern void OnModified();
 }

@@ -5,7 +5,7 @@ namespace AutoCAD;
 /// <summary>
 /// Represents the summary information of a drawing file.
 /// </summary>
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 [ComImport]
 [Guid("EE7164EF-162A-4E90-BC38-5EA01200CFF3")]
 public class AcadSummaryInfoClass : IAcadSummaryInfo, AcadSummaryInfo

@@ -5,7 +5,7 @@ namespace AutoCAD;
 ///<summary>
 /// Represents a surface.
 ///</summary>
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 [Guid("0F7E0A1E-90C5-4043-A14E-49D9CCCBBC01")]
 [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
 [ComImport]
@@ -38,10 +38,10 @@ public class AcadSurfaceClass : IAcadSurface, AcadSurface, IAcadObjectEvents_Eve
   public virtual extern AcadDictionary GetExtensionDictionary();
 
   /// <summary>
-  /// TypeLibFunc 64 hides this member from object browsers; Delete is the visible way to erase the
+  /// FHidden hides this member from object browsers; Delete is the visible way to erase the
   /// object.
   /// </summary>
-  [TypeLibFunc(64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [DispId(1141)]
   public virtual extern void Erase();
 

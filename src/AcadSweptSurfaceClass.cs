@@ -7,7 +7,7 @@ namespace AutoCAD;
 /// </summary>
 [Guid("01051767-3175-4B06-81CF-F8F5CE3B0D2B")]
 [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 [ComImport]
 public class AcadSweptSurfaceClass : IAcadSweptSurface, AcadSweptSurface, IAcadObjectEvents_Event
 {
@@ -38,11 +38,11 @@ public class AcadSweptSurfaceClass : IAcadSweptSurface, AcadSweptSurface, IAcadO
   public virtual extern AcadDictionary GetExtensionDictionary();
 
   /// <summary>
-  /// TypeLibFunc 64 hides this member from object browsers; Delete is the visible way to erase the
+  /// FHidden hides this member from object browsers; Delete is the visible way to erase the
   /// object.
   /// </summary>
   [DispId(1141)]
-  [TypeLibFunc(64)]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   public virtual extern void Erase();
 
   /// <summary>

@@ -12,7 +12,7 @@ namespace AutoCAD
     /// must match the coclass registered by the host application, or activation and casting fail.
     /// ComSourceInterfaces exposes the object events interface as .NET events.
     /// </summary>
-    [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\x0\0")]
+    [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
     [Guid("173F2729-A2E4-4D7A-A287-4B80C819DE32")]
     [ClassInterface(ClassInterfaceType.None)]
     [DefaultMember("Item")]
@@ -56,12 +56,12 @@ namespace AutoCAD
         public virtual extern AcadDictionary GetExtensionDictionary();
 
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member as hidden in the type library. It is still callable,
+        /// FHidden marks this member as hidden in the type library. It is still callable,
         /// but object browsers and IntelliSense built from the type library do not list it.
         /// </summary>
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
 
         /// <summary>
@@ -75,21 +75,21 @@ namespace AutoCAD
         public virtual extern AcadLayout Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
         /// <summary>
-        /// DispId -4 is the standard DISPID_NEWENUM, and 0x41 marks it hidden and restricted. The
-        /// custom marshaler turns the COM IEnumVARIANT into an IEnumerator, which is what lets
-        /// foreach work through the System.Collections.IEnumerable declaration on the class. The
-        /// marshaler's assembly name must resolve at run time, or enumeration throws.
+        /// DispId -4 is the standard DISPID_NEWENUM, and FHidden | FRestricted mark it hidden and
+        /// restricted. The custom marshaler turns the COM IEnumVARIANT into an IEnumerator, which
+        /// is what lets foreach work through the System.Collections.IEnumerable declaration on the
+        /// class. The marshaler's assembly name must resolve at run time, or enumeration throws.
         /// </summary>
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)0x41)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
 
         public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
     }
 
-    [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\x0\0")]
+    [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
     [Guid("B6DE099E-8978-4064-B856-BA0024E2C31C")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -123,7 +123,7 @@ namespace AutoCAD
 
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace AutoCAD
         public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
     }
 
-    [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\x0\0")]
+    [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7C34C0FB-6848-4FF8-975A-19A27FBAD1B4")]
     [ComImport()]
@@ -244,7 +244,7 @@ namespace AutoCAD
 
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
 
         [DispId(1285)]
@@ -328,7 +328,7 @@ namespace AutoCAD
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("46ECCA31-075F-4252-8690-F987EAA83A75")]
-    [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\x0\0")]
+    [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
     [ComImport()]
     public class AcadLineTypeClass : IAcadLineType, AcadLineType, IAcadObjectEvents_Event
     {
@@ -351,7 +351,7 @@ namespace AutoCAD
 
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
 
         public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;

@@ -33,10 +33,10 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// Hidden in the type library by flag 64 but still part of the vtable; removing it would
+        /// Hidden in the type library by FHidden but still part of the vtable; removing it would
         /// shift later slots.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1141)]
         void Erase();

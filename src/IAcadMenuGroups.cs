@@ -27,7 +27,7 @@ namespace AutoCAD
         /// DispId -4 is the standard new-enum slot; the custom marshaler wraps the returned
         /// IEnumVARIANT so foreach works from .NET.
         /// </summary>
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

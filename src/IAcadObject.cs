@@ -17,7 +17,7 @@ namespace AutoCAD
         [DispId(1033)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1141)]
         void Erase();
     }
@@ -69,7 +69,7 @@ namespace AutoCAD
     /// </summary>
     public interface IAcadSubEntity
     {
-        [TypeLibFunc(1024)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(1024)]
         void OnModified();
     }
