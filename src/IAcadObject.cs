@@ -3,8 +3,8 @@ using System.Runtime.InteropServices;
 namespace AutoCAD
 {
     /// <summary>
-    /// The object members that every database object wrapper declares. The first commit gives no
-    /// IID for this interface, so it carries none.
+    /// The object members that every database object wrapper declares. No IID is known for
+    /// this interface, so it carries none.
     /// </summary>
     public interface IAcadObject
     {

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace AutoCAD
 {
     /// <summary>
-    /// The source interface of the application events. The first commit gives no IID for it, so it
+    /// The source interface of the application events. No IID is known for it, so it
     /// carries none; its connection point is found under typeof(_DAcadApplicationEvents).GUID.
     /// </summary>
     public interface _DAcadApplicationEvents

@@ -20,7 +20,7 @@ namespace AutoCAD
 		private IConnectionPoint m_ConnectionPoint;
 
 		/// <summary>
-		/// The first commit gives no IID for _DAcadApplicationEvents, so the connection point is
+		/// No IID is known for _DAcadApplicationEvents, so the connection point is
 		/// found under the GUID that the interface carries.
 		/// </summary>
 		private void Init()
