@@ -179,13 +179,13 @@ namespace AutoCAD
         /// acNative is an alias with no value of its own, so it always serializes and compares as
         /// 36.
         /// </summary>
-        acNative = 36,
-        acR15_dwg = 12,
-        acR15_dxf = 13,
-        acR15_Template = 14,
-        acR18_dwg = 24,
-        acR18_dxf = 25,
-        acR18_Template = 26
+        acNative = ac2007_dwg,
+        acR15_dwg = ac2000_dwg,
+        acR15_dxf = ac2000_dxf,
+        acR15_Template = ac2000_Template,
+        acR18_dwg = ac2004_dwg,
+        acR18_dxf = ac2004_dxf,
+        acR18_Template = ac2004_Template
     }
     [System.Runtime.InteropServices.Guid("B44EB433-F35D-485D-9650-7523FCC4FB59")]
     public enum AcSectionGeneration
